@@ -1,7 +1,6 @@
 using Microsoft.FSharp.Core;
 using System;
 using System.IO;
-using FSharpList = Microsoft.FSharp.Collections.FSharpList<string>;
 
 namespace ReleaseNotesExport
 {
